@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
 /// would throw at the first line.
 /// </summary>
 [UnityEngine.Scripting.Preserve]
-public class AotStubs
+public partial class AotStubs
 {
 
 [UnityEngine.Scripting.Preserve]
