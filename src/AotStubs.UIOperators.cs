@@ -29,15 +29,15 @@ namespace Unity.VisualScripting.Generated.Aot
             // parameters and a bool result. A generic instantiation that no compiled code mentions
             // cannot be created at run time on an ahead-of-time platform. The MethodInfo value
             // plays no part in that; only the type arguments matter.
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // This references the overload that takes both operands as separate arguments,
             // matching the two-parameter operator.
-            uVs0.Invoke(null, obj0, obj1);
+            invoker.Invoke(null, obj0, obj1);
             // This shorter call binds to a different Invoke overload than the line above. Each
             // overload needs its own reference so that its body is compiled for this
             // instantiation. Keeping only one call form would leave the other without generated
             // code.
-            uVs0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -53,9 +53,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This is the same invoker shape as the equality stub. It is repeated so that this
             // stub keeps its references without relying on any other method.
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -71,11 +71,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the one-parameter shape, taking an Object and returning bool. It is a
             // separate generic instantiation from the two-parameter shape used by the comparison
             // stubs, and both shapes need their own reference.
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // This references the typed single-argument overload, matching the conversion's one
             // operand.
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // equal, and the value is ignored.
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -101,9 +101,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // has no effect, since none of them depends on another having run.
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -141,9 +141,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -158,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -209,9 +209,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -234,9 +234,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -285,9 +285,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -298,9 +298,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -366,9 +366,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -379,9 +379,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -391,9 +391,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -417,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -429,9 +429,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -480,9 +480,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -493,9 +493,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -531,9 +531,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -556,9 +556,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -594,9 +594,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -619,9 +619,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -632,9 +632,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -645,9 +645,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -683,9 +683,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -695,9 +695,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -708,9 +708,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -721,9 +721,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -737,9 +737,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -750,9 +750,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 == obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -763,9 +763,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = obj0 != obj1;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0, obj1);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0, obj1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -781,9 +781,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             var temp0 = (bool)obj0;
 
-            var uVs0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            uVs0.Invoke(null, obj0);
-            uVs0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(null, obj0);
+            invoker.Invoke(null);
         }
     }
 }
