@@ -24,13 +24,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments must match the operator's signature exactly (two Object operands,
             // bool result). Otherwise the instantiation the graph asks for at runtime is not the
             // one compiled here.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The typed overload with both operands referenced, so its code is generated for this
             // instantiation.
-            convertible.Invoke(null, a1, a2);
+            invoker.Invoke(null, a1, a2);
             // The one-argument call references the untyped overload as well. The graph may reach
             // the invoker through either path, so both must exist after compilation.
-            convertible.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -41,9 +41,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // References the overloaded != operator. It is a separate static method from ==, so it
             // needs its own stub.
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -60,9 +60,9 @@ namespace Unity.VisualScripting.Generated.Aot
             bool c = (bool)a1;
             // Two type arguments here, one operand and a bool result, unlike the three used for
             // the comparison stubs.
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -82,9 +82,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -114,9 +114,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -140,9 +140,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -172,9 +172,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -183,9 +183,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -204,9 +204,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -225,9 +225,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -257,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -289,9 +289,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -300,9 +300,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -311,9 +311,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -321,9 +321,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -375,9 +375,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -417,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -471,9 +471,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -481,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a1 = null;
             bool c = (bool)a1;
-            StaticFunctionInvoker<UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -492,9 +492,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 == a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a1 = null;
             UnityEngine.Object a2 = null;
             bool c = (a1 != a2);
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> convertible = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -516,11 +516,11 @@ namespace Unity.VisualScripting.Generated.Aot
             ((UnityEngine.Animator)null).SetBool(a1, a2);
             // InstanceActionInvoker takes the receiver type first and then the parameter types,
             // with no result type because SetBool returns void.
-            InstanceActionInvoker<UnityEngine.Animator, string, bool> convertible = new InstanceActionInvoker<UnityEngine.Animator, string, bool>(null);
-            convertible.Invoke(null, a1, a2);
+            InstanceActionInvoker<UnityEngine.Animator, string, bool> invoker = new InstanceActionInvoker<UnityEngine.Animator, string, bool>(null);
+            invoker.Invoke(null, a1, a2);
             // As with the operator stubs, the untyped overload is referenced alongside the typed
             // one.
-            convertible.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object.Destroy(a1, a2);
             // StaticActionInvoker because Destroy is static and void. The parameter types must
             // stay (Object, float) to match the overload above.
-            StaticActionInvoker<UnityEngine.Object, float> convertible = new StaticActionInvoker<UnityEngine.Object, float>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            StaticActionInvoker<UnityEngine.Object, float> invoker = new StaticActionInvoker<UnityEngine.Object, float>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -547,11 +547,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             ((UnityEngine.ParticleSystem)null).Play();
             // With no parameters, the invoker has only the receiver type as its argument.
-            InstanceActionInvoker<UnityEngine.ParticleSystem> convertible = new InstanceActionInvoker<UnityEngine.ParticleSystem>(null);
+            InstanceActionInvoker<UnityEngine.ParticleSystem> invoker = new InstanceActionInvoker<UnityEngine.ParticleSystem>(null);
             // With no parameters, the typed call and the untyped call share the same
             // single-argument form, so this line and the next are identical.
-            convertible.Invoke(null);
-            convertible.Invoke(null);
+            invoker.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -563,11 +563,11 @@ namespace Unity.VisualScripting.Generated.Aot
             ((UnityEngine.Transform)null).position = default(UnityEngine.Vector3);
             // The accessor is typed on Transform and Vector3, matching the property's declaring
             // type and value type.
-            InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3> convertible = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
-            convertible.GetValue(null);
+            InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3> accessor = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
+            accessor.GetValue(null);
             // SetValue references the setter path through the accessor, which GetValue alone would
             // leave out.
-            convertible.SetValue(null, default(UnityEngine.Vector3));
+            accessor.SetValue(null, default(UnityEngine.Vector3));
         }
 
         [Preserve]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Vector3.MoveTowards(a1, a2, a3);
             // The last type argument is the result type, after the three parameter types (Vector3,
             // Vector3, float).
-            StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float, UnityEngine.Vector3> convertible = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float, UnityEngine.Vector3>(null);
-            convertible.Invoke(null, a1, a2, a3);
-            convertible.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float, UnityEngine.Vector3> invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3, float, UnityEngine.Vector3>(null);
+            invoker.Invoke(null, a1, a2, a3);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -591,9 +591,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Transform a1 = null;
             ((UnityEngine.Transform)null).SetParent(a1);
-            InstanceActionInvoker<UnityEngine.Transform, UnityEngine.Transform> convertible = new InstanceActionInvoker<UnityEngine.Transform, UnityEngine.Transform>(null);
-            convertible.Invoke(null, a1);
-            convertible.Invoke(null);
+            InstanceActionInvoker<UnityEngine.Transform, UnityEngine.Transform> invoker = new InstanceActionInvoker<UnityEngine.Transform, UnityEngine.Transform>(null);
+            invoker.Invoke(null, a1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // SetColor below because the two are distinct members.
             UnityEngine.Color p = ((UnityEngine.Material)null).color;
             ((UnityEngine.Material)null).color = default(UnityEngine.Color);
-            InstancePropertyAccessor<UnityEngine.Material, UnityEngine.Color> convertible = new InstancePropertyAccessor<UnityEngine.Material, UnityEngine.Color>(null);
-            convertible.GetValue(null);
-            convertible.SetValue(null, default(UnityEngine.Color));
+            InstancePropertyAccessor<UnityEngine.Material, UnityEngine.Color> accessor = new InstancePropertyAccessor<UnityEngine.Material, UnityEngine.Color>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, default(UnityEngine.Color));
         }
 
         [Preserve]
@@ -614,10 +614,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Renderer.material has a getter and a setter, and both are referenced.
             UnityEngine.Material p = ((UnityEngine.Renderer)null).material;
             ((UnityEngine.Renderer)null).material = (UnityEngine.Material)null;
-            InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material> convertible = new InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material>(null);
-            convertible.GetValue(null);
+            InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material> accessor = new InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material>(null);
+            accessor.GetValue(null);
             // Null stands in for a Material value, since Material is a reference type.
-            convertible.SetValue(null, null);
+            accessor.SetValue(null, null);
         }
 
         [Preserve]
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
             string a1 = null;
             UnityEngine.Color a2 = default(UnityEngine.Color);
             ((UnityEngine.Material)null).SetColor(a1, a2);
-            InstanceActionInvoker<UnityEngine.Material, string, UnityEngine.Color> convertible = new InstanceActionInvoker<UnityEngine.Material, string, UnityEngine.Color>(null);
-            convertible.Invoke(null, a1, a2);
-            convertible.Invoke(null);
+            InstanceActionInvoker<UnityEngine.Material, string, UnityEngine.Color> invoker = new InstanceActionInvoker<UnityEngine.Material, string, UnityEngine.Color>(null);
+            invoker.Invoke(null, a1, a2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -642,9 +642,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // type's property.
             UnityEngine.Material p = ((UnityEngine.Renderer)null).material;
             ((UnityEngine.Renderer)null).material = (UnityEngine.Material)null;
-            InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material> convertible = new InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material>(null);
-            convertible.GetValue(null);
-            convertible.SetValue(null, null);
+            InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material> accessor = new InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material>(null);
+            accessor.GetValue(null);
+            accessor.SetValue(null, null);
         }
 
         [Preserve]
@@ -654,9 +654,9 @@ namespace Unity.VisualScripting.Generated.Aot
             float p = UnityEngine.Random.value;
             // StaticPropertyAccessor takes only the value type, because a static property has no
             // receiver.
-            StaticPropertyAccessor<float> convertible = new StaticPropertyAccessor<float>(null);
+            StaticPropertyAccessor<float> accessor = new StaticPropertyAccessor<float>(null);
             // The target argument is null because a static property has no instance.
-            convertible.GetValue(null);
+            accessor.GetValue(null);
         }
 
         [Preserve]
@@ -690,11 +690,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Vector3 p = ((UnityEngine.Transform)null).localScale;
             ((UnityEngine.Transform)null).localScale = default(UnityEngine.Vector3);
-            InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3> convertible = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
-            convertible.GetValue(null);
+            InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3> accessor = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
+            accessor.GetValue(null);
             // The setter is referenced as well as the getter, so that scale writes from a graph
             // are kept too.
-            convertible.SetValue(null, default(UnityEngine.Vector3));
+            accessor.SetValue(null, default(UnityEngine.Vector3));
         }
     }
 }
