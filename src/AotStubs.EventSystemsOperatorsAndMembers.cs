@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Renderer.material has a getter and a setter, and both are referenced.
             UnityEngine.Material p = ((UnityEngine.Renderer)null).material;
-            ((UnityEngine.Renderer)null).material = (UnityEngine.Material)null;
+            ((UnityEngine.Renderer)null).material = null;
             InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material> accessor = new InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material>(null);
             accessor.GetValue(null);
             // Null stands in for a Material value, since Material is a reference type.
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast is to Renderer, not MeshRenderer, so the reference is to the declaring
             // type's property.
             UnityEngine.Material p = ((UnityEngine.Renderer)null).material;
-            ((UnityEngine.Renderer)null).material = (UnityEngine.Material)null;
+            ((UnityEngine.Renderer)null).material = null;
             InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material> accessor = new InstancePropertyAccessor<UnityEngine.Renderer, UnityEngine.Material>(null);
             accessor.GetValue(null);
             accessor.SetValue(null, null);
